@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Robocraft.GUI;
 using Simulation;
 using Simulation.Hardware.Weapons;
 using Svelto.Command;
