@@ -12,12 +12,12 @@ abstract class PhotonRequest: ServiceRequestBase, Svelto.ServiceLayer.IAnswerOnC
 	
 	public Svelto.ServiceLayer.IServiceAnswer GetAnswer()
 	{
-		return gqg as Svelto.ServiceLayer.IServiceAnswer;
+		return answer as Svelto.ServiceLayer.IServiceAnswer;
 	}
 	
 	public Svelto.ServiceLayer.IServiceRequest SetAnswer(Svelto.ServiceLayer.IServiceAnswer answer)
 	{
-		gqg = answer;
+		this.answer = answer;
 		return this;
 	}
 	
@@ -27,20 +27,20 @@ abstract class PhotonRequest: ServiceRequestBase, Svelto.ServiceLayer.IAnswerOnC
 	protected virtual void ProcessResponse(ExitGames.Client.Photon.OperationResponse response)
 	{}
 	
-	protected override void OnOperationResponse(ExitGames.Client.Photon.OperationResponse response)
+	protected override void HandleResponse(ExitGames.Client.Photon.OperationResponse response)
 	{
 		try
 		{
 			ProcessResponse(response);
 			
-			__nf03f6052c5e24925ef874241();
+			OnRequestSucceeded();
 		}
 		catch(Exception ex)
 		{
 			gqh.reasonID = ConnectionFailureReason.STR_REASON_CODE_DATA_CORRUPTED;
 			gqh.SetAlternativeBehaviour(UnityEngine.Application.Quit, StringTableBase<StringTable>.Instance.GetString(cii.abnj((int)(-1949807437))));
 			
-			__n619b13c6ade5f451cee549f6(ex);
+			OnRequestFailed(ex);
 			
 			// Skips the success callback after a failed reply.
 			return;
