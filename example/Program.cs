@@ -21,7 +21,7 @@ internal static class Program
         {
             if (response.OperationCode > 6)
             {
-                gqh.reasonID = ConnectionFailureReason.STR_REASON_CODE_SERVER_DID_NOT_REPLY_CORRECTLY;
+                serviceBehaviour.reasonID = ConnectionFailureReason.STR_REASON_CODE_SERVER_DID_NOT_REPLY_CORRECTLY;
                 throw new FormatException("no day " + response.OperationCode);
             }
             return (DayOfWeek) response.OperationCode;

@@ -37,8 +37,8 @@ abstract class PhotonRequest: ServiceRequestBase, Svelto.ServiceLayer.IAnswerOnC
 		}
 		catch(Exception ex)
 		{
-			gqh.reasonID = ConnectionFailureReason.STR_REASON_CODE_DATA_CORRUPTED;
-			gqh.SetAlternativeBehaviour(UnityEngine.Application.Quit, StringTableBase<StringTable>.Instance.GetString(cii.abnj((int)(-1949807437))));
+			serviceBehaviour.reasonID = ConnectionFailureReason.STR_REASON_CODE_DATA_CORRUPTED;
+			serviceBehaviour.SetAlternativeBehaviour(UnityEngine.Application.Quit, StringTableBase<StringTable>.Instance.GetString(cii.abnj((int)(-1949807437))));
 			
 			OnRequestFailed(ex);
 			

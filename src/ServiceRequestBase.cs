@@ -9,7 +9,7 @@ internal abstract class ServiceRequestBase : IServiceRequest, IPhotonPeerListene
 
     protected object answer;
 
-    protected ServiceBehaviour gqh = new ServiceBehaviour();
+    protected ServiceBehaviour serviceBehaviour = new ServiceBehaviour();
 
     protected ServiceRequestBase(string name, string endpoint, int code)
     {
@@ -43,7 +43,7 @@ internal abstract class ServiceRequestBase : IServiceRequest, IPhotonPeerListene
         IServiceFailure failure = answer as IServiceFailure;
         if (failure != null && failure.failed != null)
         {
-            failure.failed(gqh);
+            failure.failed(serviceBehaviour);
         }
     }
 
