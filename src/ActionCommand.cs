@@ -1,6 +1,6 @@
 internal abstract class ActionCommand : PhotonRequest
 {
-    public ActionCommand(string name, string route, int id) : base(name, route, id)
+    public ActionCommand(string name, string endpoint, int code) : base(name, endpoint, code)
     {
     }
 

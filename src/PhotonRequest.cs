@@ -7,7 +7,7 @@ using Object = UnityEngine.Object;
 
 abstract class PhotonRequest: ServiceRequestBase, Svelto.ServiceLayer.IAnswerOnComplete
 {
-	public PhotonRequest(string sender, string receiver, int service):base(sender, receiver, service)
+	public PhotonRequest(string name, string endpoint, int code):base(name, endpoint, code)
 	{}
 	
 	public Svelto.ServiceLayer.IServiceAnswer GetAnswer()
