@@ -38,7 +38,7 @@ abstract class PhotonRequest: ServiceRequestBase, Svelto.ServiceLayer.IAnswerOnC
 		catch(Exception ex)
 		{
 			serviceBehaviour.reasonID = ConnectionFailureReason.STR_REASON_CODE_DATA_CORRUPTED;
-			serviceBehaviour.SetAlternativeBehaviour(UnityEngine.Application.Quit, StringTableBase<StringTable>.Instance.GetString(cii.abnj((int)(-1949807437))));
+			serviceBehaviour.SetAlternativeBehaviour(UnityEngine.Application.Quit, StringTableBase<StringTable>.Instance.GetString(cii.abnj(-1949807437)));
 			
 			OnRequestFailed(ex);
 			
